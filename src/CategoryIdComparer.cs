@@ -1,5 +1,4 @@
 using Autodesk.Revit.DB;
-using System;
 using System.Collections.Generic;
 
 namespace SharedParameterFiles

@@ -1,6 +1,4 @@
 using Autodesk.Revit.ApplicationServices;
-using System;
-using System.Collections.Generic;
 using Autodesk.Revit.DB;
 using RvLiveCoordinates;
 using Localization;
@@ -14,7 +12,7 @@ namespace SharedParameterFiles
         public static DefinitionFile OpenSharedParameters(out string orig)
         {
             var directory = App.Ec.J;
-            Autodesk.Revit.ApplicationServices.Application app = App.Ec.M;
+            Application app = App.Ec.M;
 
             // Read before the filename is replaced below, so orig keeps the file the application
             // used before this call.
