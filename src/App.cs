@@ -7,17 +7,17 @@ namespace RvLiveCoordinates
 {
     public class App : IExternalApplication
     {
-        public static App Ec;
+        public static App Instance;
 
-        public string J;
+        public string Directory;
 
-        public Application M;
+        public Application Application;
 
         public Result OnStartup(UIControlledApplication application)
         {
-            Ec = this;
-            J = Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location);
-            application.ControlledApplication.ApplicationInitialized += (sender, e) => M = (Application)sender;
+            Instance = this;
+            Directory = Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location);
+            application.ControlledApplication.ApplicationInitialized += (sender, e) => Application = (Application)sender;
             return Result.Succeeded;
         }
 

@@ -11,8 +11,8 @@ namespace SharedParameterFiles
     {
         public static DefinitionFile OpenSharedParameters(out string orig)
         {
-            var directory = App.Ec.J;
-            Application app = App.Ec.M;
+            var directory = App.Instance.Directory;
+            Application app = App.Instance.Application;
 
             // Read before the filename is replaced below, so orig keeps the file the application
             // used before this call.
@@ -40,7 +40,7 @@ namespace SharedParameterFiles
         {
             var txt = StringTable.GetString149();
 
-            var txt2 = Path.Combine(App.Ec.J, txt);
+            var txt2 = Path.Combine(App.Instance.Directory, txt);
 
             if (!File.Exists(txt2))
             {

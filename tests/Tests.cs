@@ -25,12 +25,12 @@ public class AddInTests
         var ui = new UIControlledApplication();
         new App().OnStartup(ui);
         ui.ControlledApplication.Initialize(new Application { SharedParametersFilename = "old.txt" });
-        App.Ec.J = Directory.CreateTempSubdirectory().FullName;
-        var file = Path.Combine(App.Ec.J, "SharedParameters.txt");
+        App.Instance.Directory = Directory.CreateTempSubdirectory().FullName;
+        var file = Path.Combine(App.Instance.Directory, "SharedParameters.txt");
 
         Assert.Equal(file, SharedParameterFileManager.OpenSharedParameters(out var orig).Filename);
         Assert.Equal("old.txt", orig);
-        Assert.Equal(file, App.Ec.M.SharedParametersFilename);
+        Assert.Equal(file, App.Instance.Application.SharedParametersFilename);
         Assert.StartsWith("*META", File.ReadAllText(file));
 
         File.AppendAllText(file, "edit");
