@@ -38,18 +38,18 @@ namespace SharedParameterFiles
 
         public static string GetSharedParameterFilePath()
         {
-            var txt = StringTable.GetString149();
+            var fileName = StringTable.GetString149();
 
-            var txt2 = Path.Combine(App.Instance.Directory, txt);
+            var file = Path.Combine(App.Instance.Directory, fileName);
 
-            if (!File.Exists(txt2))
+            if (!File.Exists(file))
             {
-                var txt3 = $"{StringTable.GetString150()}{txt}";
+                var resource = $"{StringTable.GetString150()}{fileName}";
 
-                ExtractResourceToFile(txt3, txt2);
+                ExtractResourceToFile(resource, file);
             }
 
-            return txt2;
+            return file;
         }
 
 
